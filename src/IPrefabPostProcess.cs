@@ -1,0 +1,26 @@
+using System;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine;
+
+public class IPrefabPostProcess : Il2CppObjectBase
+{
+	private static readonly IntPtr NativeMethodInfoPtr_PostProcess_Public_Abstract_Virtual_New_Void_IPrefabProcessor_GameObject_String_Boolean_Boolean_Boolean_0;
+
+	static IPrefabPostProcess()
+	{
+		Il2CppClassPointerStore<IPrefabPostProcess>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rust.Global.dll", "", "IPrefabPostProcess");
+		// Resolves PostProcess from the class pointer set just above; its native signature takes a
+		// processor, a GameObject, a string and three booleans.
+		NativeMethodInfoPtr_PostProcess_Public_Abstract_Virtual_New_Void_IPrefabProcessor_GameObject_String_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPrefabPostProcess>.NativeClassPtr, 100663388);
+	}
+
+	public IPrefabPostProcess(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

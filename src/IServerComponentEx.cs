@@ -1,0 +1,39 @@
+using System;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public class IServerComponentEx : Il2CppObjectBase
+{
+	private static readonly IntPtr NativeMethodInfoPtr_PreServerComponentCull_Public_Abstract_Virtual_New_Void_IPrefabProcessor_0;
+
+	/// <summary>
+	/// Forwards to the object's own PreServerComponentCull override. A null p is passed on as a
+	/// null pointer, while a wrapper without a native object throws before the call.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe virtual void PreServerComponentCull(IPrefabProcessor p)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PreServerComponentCull_Public_Abstract_Virtual_New_Void_IPrefabProcessor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		// Turns a native exception raised during the call into a managed throw.
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	static IServerComponentEx()
+	{
+		Il2CppClassPointerStore<IServerComponentEx>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rust.Global.dll", "", "IServerComponentEx");
+		NativeMethodInfoPtr_PreServerComponentCull_Public_Abstract_Virtual_New_Void_IPrefabProcessor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IServerComponentEx>.NativeClassPtr, 100663391);
+	}
+
+	public IServerComponentEx(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}
