@@ -66,6 +66,16 @@ public static class ListEx
         public LambdaCache(IntPtr pointer) : base(pointer)
         {
         }
+        static LambdaCache()
+        {
+            // Found as a nested type of ListEx, by the name its ObfuscatedName attribute gives; the
+            // fields carry the compiler's names for the cached instance and lambda.
+            Il2CppClassPointerStore<LambdaCache>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ListEx.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr);
+            NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr_TruncatedAverageSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr, "<>9__7_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
     }
 
     /// <summary>
@@ -74,7 +84,7 @@ public static class ListEx
     /// </summary>
     private sealed class MethodInfoStoreGeneric_GetRandom_Public_Static_T_List_1_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ListEx.NativeMethodInfoPtr_GetRandom_Public_Static_T_List_1_T_0, ListEx.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_GetRandom_Public_Static_T_List_1_T_UInt32_0<T>
@@ -99,7 +109,7 @@ public static class ListEx
 
     private sealed class MethodInfoStoreGeneric_BubbleSort_Public_Static_Void_List_1_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ListEx.NativeMethodInfoPtr_BubbleSort_Public_Static_Void_List_1_T_0, ListEx.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_RemoveUnordered_Public_Static_Void_List_1_T_Int32_0<T>
@@ -122,6 +132,22 @@ public static class ListEx
     private static readonly IntPtr NativeMethodInfoPtr_RemoveUnordered_Public_Static_Void_List_1_T_Int32_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_TruncatedAverage_Public_Static_Double_List_1_Double_Single_0;
+    /// <summary>
+    /// A static class cannot be a type argument, so the class pointer is kept here, where LambdaCache
+    /// and the generic stores find it.
+    /// </summary>
+    private static readonly IntPtr NativeClassPtr;
+    /// <summary>
+    /// No metadata tokens are known, so the generic methods are found by name and parameter types.
+    /// Only the two that have wrappers are resolved; each store closes its method over T.
+    /// </summary>
+    static ListEx()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("Rust.Global.dll", "", "ListEx");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_GetRandom_Public_Static_T_List_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetRandom", "T", "System.Collections.Generic.List<T>");
+        NativeMethodInfoPtr_BubbleSort_Public_Static_Void_List_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "BubbleSort", "System.Void", "System.Collections.Generic.List<T>");
+    }
 
     /// <summary>
     /// Returns a random value from the given list.
@@ -139,7 +165,7 @@ public static class ListEx
         // Check exc before using ret, because a thrown native exception leaves no valid result.
         if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         // Converts the returned object pointer back to T.
-        return IL2CPP.PointerToValueGeneric<T>(ret, isFieldPointer: false, valueTypeWouldBeNull: true);
+        return IL2CPP.PointerToValueGeneric<T>(ret, returnNewGcObject: false, unboxPointerTypes: true);
     }
 
     /// <summary>

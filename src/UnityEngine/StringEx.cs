@@ -25,6 +25,27 @@ public static class StringEx {
     private static readonly IntPtr NativeMethodInfoPtr_Sha256_Public_Static_Il2CppStructArray_1_Byte_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_HexString_Public_Static_String_Il2CppStructArray_1_Byte_0;
     private static readonly IntPtr NativeMethodInfoPtr_StartsWithAny_Public_Static_Boolean_String_Il2CppStringArray_0;
+    // The class pointer is kept here because a static class cannot be a type argument; the nested
+    // iterator classes find their own classes through it.
+    private static readonly IntPtr NativeClassPtr;
+    // Static constructor
+    static StringEx() {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("Rust.Global.dll", "UnityEngine", "StringEx");
+        // Initialising the class first makes the native side create the shared patterns.
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeFieldInfoPtr_regexNumeric = IL2CPP.GetIl2CppField(NativeClassPtr, "regexNumeric");
+        NativeFieldInfoPtr_regexAlphaNumeric = IL2CPP.GetIl2CppField(NativeClassPtr, "regexAlphaNumeric");
+        // No metadata tokens are known for these methods, so each is found by name and parameter
+        // types. Only the methods that have a wrapper below are resolved.
+        NativeMethodInfoPtr_IsLower_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsLower", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_IsNumeric_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsNumeric", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_IsAlphaNumeric_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsAlphaNumeric", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_SplitToLines_Public_Static_IEnumerable_1_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SplitToLines", "System.Collections.Generic.IEnumerable<System.String>", "System.String");
+        NativeMethodInfoPtr_ManifestHash_Public_Static_UInt32_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ManifestHash", "System.UInt32", "System.String");
+        NativeMethodInfoPtr_Sha256_Public_Static_Il2CppStructArray_1_Byte_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Sha256", "System.Byte[]", "System.String");
+        NativeMethodInfoPtr_HexString_Public_Static_String_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "HexString", "System.String", "System.Byte[]");
+        NativeMethodInfoPtr_StartsWithAny_Public_Static_Boolean_String_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "StartsWithAny", "System.Boolean", "System.String", "System.String[]");
+    }
     // Properties
     public static unsafe Regex regexNumeric {
         get {
@@ -260,6 +281,28 @@ public static class StringEx {
         }
         // Constructors
         public _SplitToChunks_d__10(IntPtr pointer) : base(pointer) { }
+        // Static constructor
+        static _SplitToChunks_d__10() {
+            // Found as a nested type of StringEx, by the name its ObfuscatedName attribute gives.
+            Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(StringEx.NativeClassPtr, "<SplitToChunks>d__10");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_str = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, "str");
+            NativeFieldInfoPtr___3__str = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, "<>3__str");
+            NativeFieldInfoPtr_chunkLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, "chunkLength");
+            NativeFieldInfoPtr___3__chunkLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, "<>3__chunkLength");
+            NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, "<i>5__2");
+            // The constructor has no wrapper here; every other method is found by name.
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_String__get_Current_Private_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.String>.get_Current", "System.String");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<System.String>.GetEnumerator", "System.Collections.Generic.IEnumerator<System.String>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToChunks_d__10>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+        }
         // Methods
         
         [CallerCount(14)]
@@ -437,6 +480,27 @@ public static class StringEx {
         }
         // Constructors
         public _SplitToLines_d__9(IntPtr pointer) : base(pointer) { }
+        // Static constructor
+        static _SplitToLines_d__9() {
+            // Found as a nested type of StringEx, by the name its ObfuscatedName attribute gives.
+            Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(StringEx.NativeClassPtr, "<SplitToLines>d__9");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_input = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, "input");
+            NativeFieldInfoPtr___3__input = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, "<>3__input");
+            NativeFieldInfoPtr__reader_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, "<reader>5__2");
+            // The constructor has no wrapper here; every other method is found by name.
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_String__get_Current_Private_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.String>.get_Current", "System.String");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<System.String>.GetEnumerator", "System.Collections.Generic.IEnumerator<System.String>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SplitToLines_d__9>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+        }
         // Methods
         
         [CallerCount(0)]

@@ -32,6 +32,15 @@ private static readonly nint NativeMethodInfoPtr_Y_Public_Static_Vector2_Vector2
 private static readonly nint NativeMethodInfoPtr_ToCanvas_Public_Static_Vector2_Vector2_RectTransform_Camera_0;
 
 private static readonly nint NativeMethodInfoPtr_AngleFromTo_Public_Static_Single_Vector2_Vector2_0;
+/// <summary>
+/// A static class cannot be a type argument, so the class pointer stays in a local. No metadata token
+/// is known for Parse, so it is found by name and parameter types; it is the only pointer read here.
+/// </summary>
+static Vector2Ex() {
+    nint classPtr = IL2CPP.GetIl2CppClass("Rust.Global.dll", "UnityEngine", "Vector2Ex");
+    IL2CPP.il2cpp_runtime_class_init(classPtr);
+    Vector2Ex.NativeMethodInfoPtr_Parse_Public_Static_Vector2_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Parse", "UnityEngine.Vector2", "System.String");
+}
 
 [CachedScanResults(RefRangeStart = 3458865, RefRangeEnd = 3458889, XrefRangeStart = 3458857, XrefRangeEnd = 3458865, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 [CallerCount(24)]

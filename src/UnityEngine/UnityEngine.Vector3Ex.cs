@@ -111,6 +111,15 @@ private static readonly nint NativeMethodInfoPtr_Abs_Public_Static_Vector2_Vecto
 private static readonly nint NativeMethodInfoPtr_Parse_Public_Static_Vector3_String_0;
 
 private static readonly nint NativeMethodInfoPtr_GetWithInaccuracy_Public_Static_Vector3_Vector3_Single_0;
+/// <summary>
+/// A static class cannot be a type argument, so the class pointer stays in a local. No metadata token
+/// is known for Parse, so it is found by name and parameter types; it is the only pointer read here.
+/// </summary>
+static Vector3Ex() {
+    nint classPtr = IL2CPP.GetIl2CppClass("Rust.Global.dll", "UnityEngine", "Vector3Ex");
+    IL2CPP.il2cpp_runtime_class_init(classPtr);
+    Vector3Ex.NativeMethodInfoPtr_Parse_Public_Static_Vector3_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Parse", "UnityEngine.Vector3", "System.String");
+}
 
 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458993, XrefRangeEnd = 3458997, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 [CallerCount(0)]
