@@ -118,7 +118,6 @@ namespace UnityEngine
     public class Component(IntPtr pointer) : Object(pointer)
     {
         public GameObject gameObject => new(Engine.GameObjectOf(Pointer));
-        public Transform transform => gameObject.transform;
     }
 
     public class Behaviour(IntPtr pointer) : Component(pointer)
@@ -136,7 +135,6 @@ namespace UnityEngine
             set => Engine.SetParent(Pointer, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
         public int childCount => Engine.Children(Pointer).Count;
-        public Transform GetChild(int index) => new(Engine.Children(Pointer)[index]);
     }
 
     public class GameObject : Object

@@ -15,7 +15,6 @@ public readonly unsafe struct Call(NMethod method, IntPtr self, void** args)
     public NMethod Method => method;
     public IntPtr Self => self;
     public IntPtr Arg(int i) => ((IntPtr*)args)[i];
-    public T Val<T>(int i) where T : unmanaged => *(T*)((IntPtr*)args)[i];
     public string Str(int i) => Native.ToManaged(Arg(i));
 }
 
@@ -361,13 +360,6 @@ public static unsafe class Native
     public static IntPtr ArrayData(IntPtr array) => array + 24;
     public static IntPtr[] Refs(IntPtr array) => new Span<IntPtr>((void*)ArrayData(array), (int)ArrayLength(array)).ToArray();
     public static string[] Strings(IntPtr array) => Refs(array).Select(ToManaged).ToArray();
-
-    public static IntPtr NewArray(IntPtr[] items)
-    {
-        IntPtr p = NewArray(items.Length, IntPtr.Size);
-        items.CopyTo(new Span<IntPtr>((void*)ArrayData(p), items.Length));
-        return p;
-    }
 
     // ---- conversions between managed values and native slots ----
 
