@@ -14,7 +14,7 @@ static unsafe class Library
 
     static NClass TypeArg(Call c) => c.Method.TypeArgs.Length > 0 ? c.Method.TypeArgs[0] : Native.ClassOf(c.Self).TypeArgs[0];
 
-    static IntPtr NewState(string cls, object managedState) => Native.New(cls, managedState);
+    static IntPtr NewStopwatch() => Native.New("System.Diagnostics.Stopwatch", new System.Diagnostics.Stopwatch());
 
     static void SetStatic(NClass c, string field, IntPtr value) => *(IntPtr*)c.StaticAddress(field) = value;
 
@@ -80,7 +80,7 @@ static unsafe class Library
             .M(100663543, "AddColumns", c =>
             {
                 foreach (IntPtr title in Native.Refs(c.Arg(0))) AddColumn(c.Self, title);
-                return MarkDirty(c.Self);
+                return IntPtr.Zero;
             })
             .M(100663544, "AddColumn", c => AddColumn(c.Self, c.Arg(0)))
             .M(100663545, "AddRow", c =>
@@ -102,31 +102,35 @@ static unsafe class Library
         return IntPtr.Zero;
     }
 
-    static IntPtr Cached(IntPtr table, string field, Func<string[], List<string[]>, IntPtr, string> render)
+    static IntPtr Cached(IntPtr table, string field, Func<IntPtr, string> render)
     {
-        if (Native.GetRef(table, field) == IntPtr.Zero)
-        {
-            var columns = BaseLibrary.List(Native.GetRef(table, "columns"));
-            var titles = columns.Select(col => Native.GetStr(col, "title") ?? "").ToArray();
-            var rows = BaseLibrary.List(Native.GetRef(table, "rows")).Select(r => Native.Strings(Native.GetRef(r, "values"))).ToList();
-            Native.SetStr(table, field, render(titles, rows, Native.GetRef(table, "columns")));
-        }
+        if (Native.GetRef(table, field) == IntPtr.Zero) Native.SetStr(table, field, render(table));
         return Native.GetRef(table, field);
+    }
+
+    static (List<IntPtr> columns, string[] titles, List<string[]> rows) Contents(IntPtr table)
+    {
+        var columns = BaseLibrary.List(Native.GetRef(table, "columns"));
+        var titles = columns.Select(col => Native.GetStr(col, "title") ?? "").ToArray();
+        return (columns, titles, BaseLibrary.List(Native.GetRef(table, "rows")).Select(r => Native.Strings(Native.GetRef(r, "values"))).ToList());
     }
 
     static string Cell(string[] row, int i) => i < row.Length ? row[i] ?? "" : "";
 
-    static string RenderText(string[] titles, List<string[]> rows, IntPtr columnList)
+    // The titles, then a line per row; each column is padded to its widest cell, which it keeps as its width.
+    static string RenderText(IntPtr table)
     {
-        var columns = BaseLibrary.List(columnList);
+        var (columns, titles, rows) = Contents(table);
         var widths = titles.Select((t, i) => rows.Select(r => Cell(r, i).Length).Append(t.Length).Max()).ToArray();
         for (int i = 0; i < columns.Count; i++) Native.Set(columns[i], "width", widths[i]);
         string Line(string[] cells) => string.Join(" ", widths.Select((w, i) => Cell(cells, i).PadRight(w))).TrimEnd() + "\n";
         return string.Concat(rows.Prepend(titles).Select(Line));
     }
 
-    static string RenderJson(string[] titles, List<string[]> rows, IntPtr columnList)
+    // An array with one object per row, column title to cell.
+    static string RenderJson(IntPtr table)
     {
+        var (_, titles, rows) = Contents(table);
         var array = new JsonArray();
         foreach (var r in rows)
         {
@@ -147,9 +151,9 @@ static unsafe class Library
         Native.Class("ObjectWorkQueue`1", "ObjectWorkQueue", "queue containerTest stopwatch")
             .M(100663314, ".ctor", c =>
             {
-                Native.SetRef(c.Self, "queue", NewState("System.Collections.Generic.Queue`1", new System.Collections.Generic.Queue<IntPtr>()));
-                Native.SetRef(c.Self, "containerTest", NewState("System.Collections.Generic.HashSet`1", new HashSet<IntPtr>()));
-                Native.SetRef(c.Self, "stopwatch", NewState("System.Diagnostics.Stopwatch", new System.Diagnostics.Stopwatch()));
+                Native.SetRef(c.Self, "queue", Native.New("System.Collections.Generic.Queue`1", new System.Collections.Generic.Queue<IntPtr>()));
+                Native.SetRef(c.Self, "containerTest", Native.New("System.Collections.Generic.HashSet`1", new HashSet<IntPtr>()));
+                Native.SetRef(c.Self, "stopwatch", NewStopwatch());
                 return IntPtr.Zero;
             })
             .M(100663313, "get_QueueLength", c => Native.Box(Queue(c.Self).Count))
@@ -166,8 +170,8 @@ static unsafe class Library
         Native.Class("PersistentObjectWorkQueue`1", fields: "workList listName warnTime:long totalTime:double lastMS:double currentIndex:int stopwatch")
             .M(100663325, ".ctor", c =>
             {
-                Native.SetRef(c.Self, "workList", NewState("ListHashSet`1", new List<IntPtr>()));
-                Native.SetRef(c.Self, "stopwatch", NewState("System.Diagnostics.Stopwatch", new System.Diagnostics.Stopwatch()));
+                Native.SetRef(c.Self, "workList", Native.New("ListHashSet`1", new List<IntPtr>()));
+                Native.SetRef(c.Self, "stopwatch", NewStopwatch());
                 return IntPtr.Zero;
             })
             .M(100663324, "get_listLength", c => Native.Box(Work(c.Self).Count))
@@ -185,15 +189,15 @@ static unsafe class Library
         Native.Class("WorldSpaceGrid`1", fields: "Cells CellSize:float CellSizeHalf:float CellSizeInverse:float CellArea:float CellCount:int CellCountHalf:int")
             .M(100663347, "Copy", c =>
             {
-                var grid = Native.ClassOf(c.Self);
                 IntPtr other = c.Arg(0), cells = Native.GetRef(other, "Cells");
-                int size = TypeArg(c).IsValueType ? TypeArg(c).Size - 16 : IntPtr.Size;
-                IntPtr copy = Native.NewArray(Native.ArrayLength(cells), size);
-                Buffer.MemoryCopy((void*)Native.ArrayData(cells), (void*)Native.ArrayData(copy), Native.ArrayLength(cells) * size, Native.ArrayLength(cells) * size);
-                // Everything after Cells is the grid's sizes, copied as they are.
-                IntPtr from = Native.Field(other, "CellSize"), to = Native.Field(c.Self, "CellSize");
-                Buffer.MemoryCopy((void*)from, (void*)to, grid.Size, grid.Size - (int)(from - other));
+                long length = Native.ArrayLength(cells);
+                int cell = TypeArg(c).IsValueType ? TypeArg(c).Size - 16 : IntPtr.Size;
+                IntPtr copy = Native.NewArray(length, cell);
+                Buffer.MemoryCopy((void*)Native.ArrayData(cells), (void*)Native.ArrayData(copy), length * cell, length * cell);
                 Native.SetRef(c.Self, "Cells", copy);
+                // The sizes are 4-byte floats and ints, copied as they are.
+                foreach (string size in new[] { "CellSize", "CellSizeHalf", "CellSizeInverse", "CellArea", "CellCount", "CellCountHalf" })
+                    *(int*)Native.Field(c.Self, size) = *(int*)Native.Field(other, size);
                 return IntPtr.Zero;
             });
         Native.Class("WorldSpaceGrid").M(100663349, ".ctor", Nothing);
@@ -221,9 +225,13 @@ static unsafe class Library
         static IntPtr Pop(IntPtr p, NClass type)
         {
             var stack = Native.State<Stack<IntPtr>>(Native.GetRef(p, "stack"));
-            string counter = stack.Count > 0 ? "available" : "allocated";
-            Native.Set(p, counter, Native.Get<int>(p, counter) + (stack.Count > 0 ? -1 : 1));
-            return stack.Count > 0 ? stack.Pop() : Native.Construct(type);
+            if (stack.Count > 0)
+            {
+                Native.Set(p, "available", Native.Get<int>(p, "available") - 1);
+                return stack.Pop();
+            }
+            Native.Set(p, "allocated", Native.Get<int>(p, "allocated") + 1);
+            return Native.Construct(type);
         }
 
         static IntPtr Clear(IntPtr p)
@@ -236,7 +244,7 @@ static unsafe class Library
         assetPool
             .Static(c =>
             {
-                SetStatic(assetPool, "storage", NewState("System.Collections.Generic.Dictionary`2", new Dictionary<IntPtr, IntPtr>()));
+                SetStatic(assetPool, "storage", Native.New("System.Collections.Generic.Dictionary`2", new Dictionary<IntPtr, IntPtr>()));
                 return IntPtr.Zero;
             })
             .M(100663299, "Get", c => Pop(GetPool(TypeArg(c)), TypeArg(c)))
@@ -252,7 +260,7 @@ static unsafe class Library
             .M(100663304, ".ctor", c =>
             {
                 Native.SetRef(c.Self, "name", c.Arg(0));
-                Native.SetRef(c.Self, "stack", NewState("System.Collections.Generic.Stack`1", new Stack<IntPtr>()));
+                Native.SetRef(c.Self, "stack", Native.New("System.Collections.Generic.Stack`1", new Stack<IntPtr>()));
                 return IntPtr.Zero;
             })
             .M(100663305, "Pop", c => Pop(c.Self, TypeArg(c)))
@@ -328,8 +336,10 @@ static unsafe class Library
                 return IntPtr.Zero;
             })
             .M(100663581, "OnEnable", c => { SetStatic(tick, "Instance", c.Self); return IntPtr.Zero; })
-            .M(100663582, "Update", c => RunAll(updates))
-            .M(100663583, "LateUpdate", c => RunAll(lateUpdates));
+            // Update and LateUpdate run the callbacks registered with the component, and none can be
+            // registered through src/, so there is nothing for them to run.
+            .M(100663582, "Update", Nothing)
+            .M(100663583, "LateUpdate", Nothing);
 
         Native.Class("FacepunchBehaviour", "UnityEngine.MonoBehaviour");
         Native.Class("Rust.Components.NullMonoBehaviour", "FacepunchBehaviour").M(100663735, ".ctor", Nothing);
@@ -350,15 +360,6 @@ static unsafe class Library
         Native.Class("Rust.PropRendererDebug", "UnityEngine.MonoBehaviour").M(100663708, ".ctor", Nothing).M(100663707, "Update", Nothing);
     }
 
-    // Callbacks registered with the tick component; nothing in src/ registers one.
-    static readonly List<Action> updates = [], lateUpdates = [];
-
-    static IntPtr RunAll(List<Action> callbacks)
-    {
-        callbacks.ForEach(callback => callback());
-        return IntPtr.Zero;
-    }
-
     // ---- interfaces and the entity registry ----
 
     static void Interfaces()
@@ -369,8 +370,8 @@ static unsafe class Library
         Native.Class("ICustomMaterialReplacer").M(100663384, "Replace", null).M(100663385, "Set", null);
         Native.Class("IClientComponentEx").M(100663392, "PreClientComponentCull", null);
         Native.Class("IServerComponentEx").M(100663391, "PreServerComponentCull", null);
-        Native.Class("IPrefabPreProcess").M(100663387, "PreProcess", null);
-        Native.Class("IPrefabPostProcess").M(100663388, "PostProcess", null);
+        Native.Class("IPrefabPreProcess");
+        Native.Class("IPrefabPostProcess");
         Native.Class("IPrefabProcessor");
         Native.Class("IClientComponent");
         Native.Class("IServerComponent");
@@ -387,7 +388,7 @@ static unsafe class Library
         entity
             .Static(c =>
             {
-                SetStatic(entity, "_dict", NewState("System.Collections.Generic.Dictionary`2", new Dictionary<IntPtr, IntPtr>()));
+                SetStatic(entity, "_dict", Native.New("System.Collections.Generic.Dictionary`2", new Dictionary<IntPtr, IntPtr>()));
                 return IntPtr.Zero;
             })
             .M(100663724, "Register", c => Register(c.Arg(0), c.Arg(1)))
@@ -430,8 +431,8 @@ static unsafe class Library
         stringEx
             .Static(c =>
             {
-                SetStatic(stringEx, "regexNumeric", NewState("System.Text.RegularExpressions.Regex", new Regex("^[0-9]+$")));
-                SetStatic(stringEx, "regexAlphaNumeric", NewState("System.Text.RegularExpressions.Regex", new Regex("^[a-zA-Z0-9]+$")));
+                SetStatic(stringEx, "regexNumeric", Native.New("System.Text.RegularExpressions.Regex", new Regex("^[0-9]+$")));
+                SetStatic(stringEx, "regexAlphaNumeric", Native.New("System.Text.RegularExpressions.Regex", new Regex("^[a-zA-Z0-9]+$")));
                 return IntPtr.Zero;
             })
             .M("IsLower", c => Native.Box(c.Str(0) == c.Str(0).ToLowerInvariant()), "System.String")
@@ -488,7 +489,7 @@ static unsafe class Library
             .M("MoveNext", c =>
             {
                 int s = Native.Get<int>(c.Self, state);
-                if (s == 0) Native.SetRef(c.Self, "<reader>5__2", NewState("System.IO.StringReader", new StringReader(Native.GetStr(c.Self, "input"))));
+                if (s == 0) Native.SetRef(c.Self, "<reader>5__2", Native.New("System.IO.StringReader", new StringReader(Native.GetStr(c.Self, "input"))));
                 else if (s != 1) return Native.Box(false);
                 return Yield(c.Self, Native.State<StringReader>(Native.GetRef(c.Self, "<reader>5__2")).ReadLine());
             });
