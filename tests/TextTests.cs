@@ -53,5 +53,6 @@ public class TextTests
         Assert.Equal((0, 0), (table.rows.Count, table.columns.Count));
         Assert.Equal("\n", table.ToString());
         Assert.Equal("[]", table.ToJson());
+        Assert.Throws<NullReferenceException>(() => new TextTable(IntPtr.Zero).ToJson());
     }
 }
