@@ -170,7 +170,7 @@ public static unsafe class Native
     public static bool IsA(NClass c, NClass baseClass)
     {
         for (; c != null; c = c.Parent)
-            if (c == baseClass || c.Definition != null && c.Definition == baseClass) return true;
+            if (c == baseClass || c.Definition == baseClass) return true;
         return false;
     }
 
