@@ -14,11 +14,9 @@ namespace StandIn
             Native.Class("System.String");
             Native.Class("System.Array");
             Native.Class("System.Boolean", "System.ValueType", valueSize: 1);
-            Native.Class("System.Byte", "System.ValueType", valueSize: 1);
             Native.Class("System.Int32", "System.ValueType", valueSize: 4);
             Native.Class("System.UInt32", "System.ValueType", valueSize: 4);
             Native.Class("System.Single", "System.ValueType", valueSize: 4);
-            Native.Class("System.Double", "System.ValueType", valueSize: 8);
             Native.Class("System.Type");
             Native.Class("System.Reflection.MethodInfo");
             Native.Class("System.Exception", fields: "_message");
@@ -37,7 +35,7 @@ namespace StandIn
         }
 
         // Objects whose contents the stand-in keeps in C#.
-        public static IntPtr NewList(IEnumerable<IntPtr> items = null) => Native.New("System.Collections.Generic.List`1", new List<IntPtr>(items ?? []));
+        public static IntPtr NewList() => Native.New("System.Collections.Generic.List`1", new List<IntPtr>());
         public static List<IntPtr> List(IntPtr list) => Native.State<List<IntPtr>>(list);
     }
 }
@@ -55,7 +53,7 @@ namespace Il2CppSystem
 
     public class Type(IntPtr pointer) : Object(pointer)
     {
-        NClass Class => Native.State<NClass>(Pointer);
+        internal NClass Class => Native.State<NClass>(Pointer);
 
         public static Type internal_from_handle(IntPtr handle) => new(Native.TypeObject(Native.Record<NClass>(handle)));
 
@@ -89,7 +87,7 @@ namespace Il2CppSystem.Reflection
     {
         public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
         {
-            var args = Enumerable.Range(0, typeArguments.Length).Select(i => Native.State<NClass>(typeArguments[i].Pointer)).ToArray();
+            var args = Enumerable.Range(0, typeArguments.Length).Select(i => typeArguments[i].Class).ToArray();
             var m = Native.CloseMethod(Native.State<NMethod>(Pointer), args);
             return new MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(m.Ptr, m.Owner.Ptr));
         }

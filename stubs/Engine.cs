@@ -27,7 +27,6 @@ namespace StandIn
             Native.Class("UnityEngine.PropertyAttribute");
             Native.Class("UnityEngine.Vector2", "System.ValueType", "x:float y:float");
             Native.Class("UnityEngine.Vector3", "System.ValueType", "x:float y:float z:float");
-            Native.Class("UnityEngine.Quaternion", "System.ValueType", "x:float y:float z:float w:float");
             Native.Class("UnityEngine.Events.UnityEvent");
             Native.Class("Unity.Profiling.ProfilerMarker", "System.ValueType", "m_Ptr:IntPtr");
         }
@@ -70,7 +69,7 @@ namespace StandIn
             if (Native.IsA(Native.ClassOf(component), Native.Find("UnityEngine.Behaviour")))
             {
                 Native.Set(component, "m_Enabled", true);
-                if (Native.Virtual(component, new NMethod { Name = "OnEnable" }).Body != null) Native.Run(component, "OnEnable");
+                Native.RunIfDeclared(component, "OnEnable");
             }
         }
 
@@ -108,11 +107,7 @@ namespace UnityEngine
 {
     public class Object(IntPtr pointer) : Il2CppSystem.Object(pointer)
     {
-        public string name
-        {
-            get => Native.GetStr(Pointer, "m_Name");
-            set => Native.SetStr(Pointer, "m_Name", value);
-        }
+        public string name => Native.GetStr(Pointer, "m_Name");
     }
 
     public class Component(IntPtr pointer) : Object(pointer)

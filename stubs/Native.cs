@@ -308,12 +308,17 @@ public static unsafe class Native
 
     public static IntPtr New(string fullName, object managedState = null) => New(Find(fullName), managedState);
 
+    /// <summary>Runs the method of this name when the object's class or a parent declares a body for it.</summary>
+    public static void RunIfDeclared(IntPtr self, string method)
+    {
+        if (Virtual(self, new NMethod { Name = method }).Body != null) Run(self, method);
+    }
+
     /// <summary>Allocates an object and runs its parameterless .ctor when its class declares one.</summary>
     public static IntPtr Construct(NClass c)
     {
         IntPtr p = New(c);
-        for (var k = c; k != null; k = k.Parent)
-            if (k.Methods.Find(m => m.Name == ".ctor" && m.Body != null) is { } ctor) { Run(p, ctor.Name); break; }
+        RunIfDeclared(p, ".ctor");
         return p;
     }
 
@@ -392,7 +397,7 @@ public static unsafe class Native
         return c.TypeObject;
     }
 
-    /// <summary>A native value as a managed object, for comparing and printing.</summary>
+    /// <summary>A native value as a managed object, for comparing.</summary>
     public static object Managed(IntPtr p)
     {
         if (p == IntPtr.Zero) return null;
@@ -403,7 +408,6 @@ public static unsafe class Native
             "System.Int32" => *(int*)(p + 16),
             "System.UInt32" => *(uint*)(p + 16),
             "System.Single" => *(float*)(p + 16),
-            "System.Double" => *(double*)(p + 16),
             "System.Boolean" => *(bool*)(p + 16),
             _ => p,
         };
