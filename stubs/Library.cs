@@ -1,4 +1,4 @@
-// Stands in for the game's native library (Rust.Global.dll): the classes src/ binds, with plain C# method bodies.
+// Stands in for the game's native library: the classes src/ binds, with plain C# method bodies.
 using System.Globalization;
 using System.Security.Cryptography;
 using System.Text;
