@@ -284,7 +284,7 @@ public static unsafe class Native
         fixed (IntPtr* a = args)
         {
             var result = Invoke(Virtual(self, new NMethod { Name = method }), self, (void**)a, ref exception);
-            if (exception != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }
     }
