@@ -59,7 +59,7 @@ static unsafe class Library
         IntPtr AddColumn(IntPtr self, IntPtr title)
         {
             IntPtr col = Native.New(column);
-            Native.SetRef(col, "title", title);
+            Native.Run(col, ".ctor", title);
             BaseLibrary.List(Native.GetRef(self, "columns")).Add(col);
             return MarkDirty(self);
         }
@@ -86,7 +86,7 @@ static unsafe class Library
             .M(100663545, "AddRow", c =>
             {
                 IntPtr r = Native.New(row);
-                Native.SetRef(r, "values", c.Arg(0));
+                Native.Run(r, ".ctor", c.Arg(0));
                 BaseLibrary.List(Native.GetRef(c.Self, "rows")).Add(r);
                 return MarkDirty(c.Self);
             })
