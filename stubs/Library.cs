@@ -542,10 +542,12 @@ static unsafe class Library
 
     static void Random()
     {
-        // Each draw advances Seed by one xorshift step.
+        // Each draw advances Seed by one xorshift step; xorshift never leaves zero, so a zero seed
+        // starts from Marsaglia's seed instead.
         static uint Next(IntPtr self)
         {
             uint x = Native.Get<uint>(self, "Seed");
+            if (x == 0) x = 2463534242;
             x ^= x << 13;
             x ^= x >> 17;
             x ^= x << 5;

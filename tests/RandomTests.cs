@@ -31,6 +31,10 @@ public class RandomTests
         Assert.NotEqual(draws, Draws(Make(7)));
         Assert.Contains(-1f, draws.Where((_, i) => i % 4 == 1));
         Assert.Contains(1f, draws.Where((_, i) => i % 4 == 1));
+
+        var zero = Make(0);
+        Assert.NotEqual(zero.Value(), zero.Value());
+        Assert.NotEqual(0u, zero.Seed);
     }
 
     [Fact]
