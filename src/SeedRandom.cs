@@ -131,11 +131,11 @@ public class SeedRandom : Il2CppSystem.Object
 		// Throws on a released or null native object before any native call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		// Receives any native exception raised by the call; it stays zero on success.
-		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sign_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref zero);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sign_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
 		// Turns a native exception into a managed one before the result is read, since the result
 		// pointer is not usable after a failure.
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns value results boxed, so the int is read from the unboxed payload.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -144,9 +144,9 @@ public class SeedRandom : Il2CppSystem.Object
 	public unsafe float Value()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Same unboxing as Sign, read as a single-precision float.
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -156,9 +156,9 @@ public class SeedRandom : Il2CppSystem.Object
 	public unsafe Vector2 Value2D()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value2D_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exception = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value2D_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed payload is copied out as a Vector2, so the native and managed layouts of that
 		// struct must match.
 		return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

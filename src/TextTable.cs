@@ -198,12 +198,12 @@ public class TextTable : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3457064, XrefRangeEnd = 3457070, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Clear()
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		// Any exception thrown on the native side is returned through the out pointer. The next
 		// line rethrows it as a managed exception, so a failing native call never returns
 		// silently.
-		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(66)]
@@ -216,24 +216,24 @@ public class TextTable : Il2CppSystem.Object
 		{
 			values = new Il2CppStringArray(0L);
 		}
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		// The argument block for the runtime invoke is one slot holding the native pointer of the
 		// array.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
-		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_AddColumns_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_AddColumns_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(338)]
 	[CachedScanResults(RefRangeStart = 3457155, RefRangeEnd = 3457493, XrefRangeStart = 3457148, XrefRangeEnd = 3457155, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void AddColumn(string title)
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(title);
-		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_AddColumn_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_AddColumn_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -259,22 +259,22 @@ public class TextTable : Il2CppSystem.Object
 		{
 			values = new Il2CppStringArray(0L);
 		}
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
-		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_AddRow_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_AddRow_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(30)]
 	[CachedScanResults(RefRangeStart = 3457674, RefRangeEnd = 3457704, XrefRangeStart = 3457627, XrefRangeEnd = 3457674, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe string ToJson()
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		// The returned native string pointer is converted to a managed string only after any
 		// pending exception has been raised.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_ToJson_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_ToJson_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(value);
 	}
 
@@ -286,10 +286,10 @@ public class TextTable : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3457704, XrefRangeEnd = 3457720, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe string ToString()
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TextTable.NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(value);
 	}
 
@@ -300,9 +300,9 @@ public class TextTable : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 3457720, RefRangeEnd = 3457724, XrefRangeStart = 3457720, XrefRangeEnd = 3457720, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void MarkDirty()
 	{
-		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_MarkDirty_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr_MarkDirty_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -313,9 +313,9 @@ public class TextTable : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 3457740, RefRangeEnd = 3457854, XrefRangeStart = 3457724, XrefRangeEnd = 3457740, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe TextTable() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextTable>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(TextTable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -371,12 +371,12 @@ public class TextTable : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 389389, RefRangeEnd = 389480, XrefRangeStart = 389389, XrefRangeEnd = 389480, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Row(Il2CppStringArray values) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextTable.Row>.NativeClassPtr))
 		{
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// The single argument slot carries the native pointer of the values array.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
-			IL2CPP.il2cpp_runtime_invoke(TextTable.Row.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(TextTable.Row.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -446,12 +446,12 @@ public class TextTable : Il2CppSystem.Object
 		[CallerCount(0)]
 		public unsafe Column(string title) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextTable.Column>.NativeClassPtr))
 		{
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// The single argument slot carries the converted title.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(title);
-			IL2CPP.il2cpp_runtime_invoke(TextTable.Column.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(TextTable.Column.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

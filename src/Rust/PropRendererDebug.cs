@@ -23,11 +23,11 @@ public class PropRendererDebug : UnityEngine.MonoBehaviour
     {
         // Throws if this wrapper no longer holds a native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
+        IntPtr exception = default(IntPtr);
         void** ptr = (void**)IntPtr.Zero.ToPointer();
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         // Turns a native exception into a managed one.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -36,10 +36,10 @@ public class PropRendererDebug : UnityEngine.MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PropRendererDebug>.NativeClassPtr))
     {
         // Runs the native constructor on the object the chained constructor just allocated.
-        IntPtr intPtr = default(IntPtr);
+        IntPtr exception = default(IntPtr);
         void** ptr = (void**)IntPtr.Zero.ToPointer();
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static PropRendererDebug()

@@ -33,12 +33,12 @@ public abstract class Protocol : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 3459902, RefRangeEnd = 3459910, XrefRangeStart = 3459868, XrefRangeEnd = 3459902, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = (void**)IntPtr.Zero.ToPointer();
             // The getter is static, so no instance pointer is passed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_printable_Public_Static_get_String_0, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_printable_Public_Static_get_String_0, IntPtr.Zero, ptr, ref exception);
             // Rethrows a native exception before the result is converted.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Each call builds a new managed string from the native one.
             return IL2CPP.Il2CppStringToManaged(intPtr2);
         }

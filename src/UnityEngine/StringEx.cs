@@ -81,16 +81,16 @@ public static class StringEx {
     [CallerCount(5)]
     [CachedScanResults(RefRangeStart = 3458559, RefRangeEnd = 3458564, XrefRangeStart = 3458554, XrefRangeEnd = 3458559, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static bool IsLower(this string str) {
-        IntPtr obj_ptr = default;
+        IntPtr exception = default;
         // The string is copied into a native string before the call, and its pointer is the only
         // entry in the argument block. A static target gets IntPtr.Zero as the instance in the
         // next line.
         var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLower_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) __this, ref obj_ptr);
-        // Any native exception lands in obj_ptr and is rethrown here as a managed exception. This
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLower_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        // Any native exception lands in the exception slot and is rethrown here as a managed one. This
         // must run before returnValue is touched, because a failed call leaves nothing valid to
         // unbox.
-        Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns the bool boxed. Unboxing yields a pointer to the value, which is
         // read straight away. This read is only reached after the exception check, so a call that
         // failed never gets here.
@@ -100,30 +100,30 @@ public static class StringEx {
     [CallerCount(3)]
     [CachedScanResults(RefRangeStart = 3458641, RefRangeEnd = 3458644, XrefRangeStart = 3458635, XrefRangeEnd = 3458641, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static bool IsNumeric(this string str) {
-        IntPtr obj_ptr = default;
+        IntPtr exception = default;
         var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNumeric_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) __this, ref obj_ptr);
-        Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNumeric_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) (IL2CPP.il2cpp_object_unbox(returnValue));
     }
     
     [CallerCount(29)]
     [CachedScanResults(RefRangeStart = 3458650, RefRangeEnd = 3458679, XrefRangeStart = 3458644, XrefRangeEnd = 3458650, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static bool IsAlphaNumeric(this string str) {
-        IntPtr obj_ptr = default;
+        IntPtr exception = default;
         var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAlphaNumeric_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) __this, ref obj_ptr);
-        Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAlphaNumeric_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) (IL2CPP.il2cpp_object_unbox(returnValue));
     }
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458751, XrefRangeEnd = 3458755, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static Il2CppSystem.Collections.Generic.IEnumerable<string> SplitToLines(this string input) {
-        IntPtr obj_ptr = default;
+        IntPtr exception = default;
         var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(input)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitToLines_Public_Static_IEnumerable_1_String_String_0, IntPtr.Zero, (void**) __this, ref obj_ptr);
-        Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitToLines_Public_Static_IEnumerable_1_String_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero pointer becomes null instead of a wrapper around nothing. Otherwise the returned
         // sequence is wrapped through the object pool, and its lines are produced lazily by the
         // native iterator as it is enumerated.
@@ -133,10 +133,10 @@ public static class StringEx {
     [CallerCount(43)]
     [CachedScanResults(RefRangeStart = 3458770, RefRangeEnd = 3458813, XrefRangeStart = 3458759, XrefRangeEnd = 3458770, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static uint ManifestHash(this string str) {
-        IntPtr obj_ptr = default;
+        IntPtr exception = default;
         var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ManifestHash_Public_Static_UInt32_String_0, IntPtr.Zero, (void**) __this, ref obj_ptr);
-        Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ManifestHash_Public_Static_UInt32_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The uint comes back boxed like the bool results. Reading it as uint* matches the native
         // return type, and a wider read would take in bytes past the value.
         return *(uint*) (IL2CPP.il2cpp_object_unbox(returnValue));
@@ -145,10 +145,10 @@ public static class StringEx {
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458813, XrefRangeEnd = 3458840, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static Il2CppStructArray<byte> Sha256(this string str) {
-        IntPtr obj_ptr = default;
+        IntPtr exception = default;
         var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sha256_Public_Static_Il2CppStructArray_1_Byte_String_0, IntPtr.Zero, (void**) __this, ref obj_ptr);
-        Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sha256_Public_Static_Il2CppStructArray_1_Byte_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The digest array stays a native array wrapped through the pool, so reading its bytes
         // does not copy it into a managed byte[]. A zero pointer becomes null.
         return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(returnValue);
@@ -157,24 +157,24 @@ public static class StringEx {
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458840, XrefRangeEnd = 3458855, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static string HexString(this Il2CppStructArray<byte> bytes) {
-        IntPtr obj_ptr = default;
+        IntPtr exception = default;
         // The native array pointer is passed directly, so the caller's Il2CppStructArray must stay
         // alive for the whole call.
         var __this = stackalloc IntPtr[1]{IL2CPP.Il2CppObjectBaseToPtr(bytes)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HexString_Public_Static_String_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**) __this, ref obj_ptr);
-        Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HexString_Public_Static_String_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**) __this, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(returnValue);
     }
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458855, XrefRangeEnd = 3458857, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static bool StartsWithAny(this string str, Il2CppStringArray values) {
-        IntPtr obj_ptr = default;
+        IntPtr exception = default;
         // Argument order must match the native parameter order: the string first, then the prefix
         // array. Swapping them would pass a string where the array is expected.
         var __this = stackalloc IntPtr[2]{IL2CPP.ManagedStringToIl2Cpp(str),IL2CPP.Il2CppObjectBaseToPtr(values)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartsWithAny_Public_Static_Boolean_String_Il2CppStringArray_0, IntPtr.Zero, (void**) __this, ref obj_ptr);
-        Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartsWithAny_Public_Static_Boolean_String_Il2CppStringArray_0, IntPtr.Zero, (void**) __this, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) (IL2CPP.il2cpp_object_unbox(returnValue));
     }
     
@@ -312,22 +312,22 @@ public static class StringEx {
             // before any native call is made. The result is discarded because the next line
             // fetches the pointer again.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj_ptr = default;
+            IntPtr exception = default;
             // The instance pointer is passed with a null argument block, because Dispose takes no
             // parameters.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-            Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458373, XrefRangeEnd = 3458375, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool MoveNext() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj_ptr = default;
+            IntPtr exception = default;
             // Each call asks the native iterator for the next chunk. Once it returns false,
             // Current is not meant to be read.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-            Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native bool is boxed, and the unbox is read only after the exception check has
             // passed.
             return *(bool*) (IL2CPP.il2cpp_object_unbox(returnValue));
@@ -337,9 +337,9 @@ public static class StringEx {
             [CachedScanResults(RefRangeStart = 72585, RefRangeEnd = 72614, XrefRangeStart = 72585, XrefRangeEnd = 72614, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj_ptr = default;
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_String__get_Current_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-                Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+                IntPtr exception = default;
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_String__get_Current_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Each read of Current converts the native string again, so the managed strings
                 // are separate copies of the same chunk.
                 return IL2CPP.Il2CppStringToManaged(returnValue);
@@ -350,20 +350,20 @@ public static class StringEx {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458375, XrefRangeEnd = 3458380, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void System_Collections_IEnumerator_Reset() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj_ptr = default;
+            IntPtr exception = default;
             // Reset runs natively, and any exception it raises is surfaced to the caller by the
             // next line.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-            Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current {
             [CallerCount(29)]
             [CachedScanResults(RefRangeStart = 72585, RefRangeEnd = 72614, XrefRangeStart = 72585, XrefRangeEnd = 72614, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj_ptr = default;
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-                Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+                IntPtr exception = default;
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The non-generic Current returns the chunk as an Il2CppSystem.Object wrapper, not
                 // as a managed string.
                 return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
@@ -374,9 +374,9 @@ public static class StringEx {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458380, XrefRangeEnd = 3458386, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe Il2CppSystem.Collections.Generic.IEnumerator<string> System_Collections_Generic_IEnumerable_System_String__GetEnumerator() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj_ptr = default;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-            Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+            IntPtr exception = default;
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The returned enumerator is wrapped through the object pool. Null comes back only
             // when the native call returns zero.
             return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<string>>(returnValue);
@@ -386,9 +386,9 @@ public static class StringEx {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj_ptr = default;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-            Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+            IntPtr exception = default;
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Same null mapping as the generic overload, but typed as the non-generic IEnumerator.
             return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValue);
         }
@@ -507,22 +507,22 @@ public static class StringEx {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458386, XrefRangeEnd = 3458389, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void System_IDisposable_Dispose() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj_ptr = default;
+            IntPtr exception = default;
             // Dispose runs natively. After it, the native iterator's state decides what further
             // MoveNext calls return.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-            Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458389, XrefRangeEnd = 3458399, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool MoveNext() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj_ptr = default;
+            IntPtr exception = default;
             // Advances the native line reader. An exception thrown while reading is rethrown by
             // the next line.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-            Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) (IL2CPP.il2cpp_object_unbox(returnValue));
         }
         
@@ -530,20 +530,20 @@ public static class StringEx {
         [CachedScanResults(RefRangeStart = 3458402, RefRangeEnd = 3458403, XrefRangeStart = 3458399, XrefRangeEnd = 3458402, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void __m__Finally1() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj_ptr = default;
+            IntPtr exception = default;
             // Runs the native method of this name on this instance. It takes no arguments and
             // returns nothing.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-            Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public unsafe string System_Collections_Generic_IEnumerator_System_String__Current {
             [CallerCount(29)]
             [CachedScanResults(RefRangeStart = 72585, RefRangeEnd = 72614, XrefRangeStart = 72585, XrefRangeEnd = 72614, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj_ptr = default;
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_String__get_Current_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-                Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+                IntPtr exception = default;
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_String__get_Current_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Current is converted from a native string on each access.
                 return IL2CPP.Il2CppStringToManaged(returnValue);
             }
@@ -553,18 +553,18 @@ public static class StringEx {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458403, XrefRangeEnd = 3458408, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void System_Collections_IEnumerator_Reset() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj_ptr = default;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-            Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+            IntPtr exception = default;
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current {
             [CallerCount(29)]
             [CachedScanResults(RefRangeStart = 72585, RefRangeEnd = 72614, XrefRangeStart = 72585, XrefRangeEnd = 72614, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj_ptr = default;
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-                Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+                IntPtr exception = default;
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The line is returned as a wrapped Il2CppSystem.Object for non-generic callers.
                 return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
             }
@@ -574,9 +574,9 @@ public static class StringEx {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458408, XrefRangeEnd = 3458414, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe Il2CppSystem.Collections.Generic.IEnumerator<string> System_Collections_Generic_IEnumerable_System_String__GetEnumerator() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj_ptr = default;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-            Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+            IntPtr exception = default;
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The enumerator comes back wrapped through the pool, or null if the native call
             // returns zero.
             return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<string>>(returnValue);
@@ -586,9 +586,9 @@ public static class StringEx {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj_ptr = default;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj_ptr);
-            Il2CppException.RaiseExceptionIfNecessary(obj_ptr);
+            IntPtr exception = default;
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Typed as the non-generic IEnumerator, with the same null mapping as the generic
             // overload.
             return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValue);
