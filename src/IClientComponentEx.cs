@@ -21,7 +21,7 @@ public class IClientComponentEx : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PreClientComponentCull_Public_Abstract_Virtual_New_Void_IPrefabProcessor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PreClientComponentCull_Public_Abstract_Virtual_New_Void_IPrefabProcessor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		// Turns a native exception raised during the call into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -29,7 +29,7 @@ public class ICustomMaterialReplacer : Il2CppObjectBase
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(replace);
 		// Resolves the override on the object's actual native class, so the implementing type's
 		// Replace runs rather than the abstract slot.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Replace_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_Material_Il2CppReferenceArray_1_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Replace_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_Material_Il2CppReferenceArray_1_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		// A native exception lands in the exception slot; this rethrows it as a managed one, so it must
 		// follow the invoke.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -42,7 +42,7 @@ public class ICustomMaterialReplacer : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(toSet);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Set_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Set_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

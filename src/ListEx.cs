@@ -180,8 +180,7 @@ public static class ListEx
         // The list is sorted in place inside the native object, so the same wrapper sees the new
         // order afterwards.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(list);
-        // ret is ignored because the native method returns void.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BubbleSort_Public_Static_Void_List_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BubbleSort_Public_Static_Void_List_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exc);
         if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
     }
 }

@@ -23,7 +23,7 @@ public static class StringBuilderEx
         IntPtr exc = default;
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_StringBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_StringBuilder_0, IntPtr.Zero, (void**)args, ref exc);
         if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
     }
 }

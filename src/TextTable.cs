@@ -122,15 +122,14 @@ public class TextTable : Il2CppSystem.Object
 			// Static fields have no per-instance offset, so the value is copied out through the
 			// runtime into a local pointer first.
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(TextTable.NativeFieldInfoPtr_utf8NoBom, (void*)(&value));
-			IntPtr value2 = value;
 			Encoding result;
-			if (value2 == (IntPtr)0)
+			if (value == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Encoding>(value2);
+				result = Il2CppObjectPool.Get<Encoding>(value);
 			}
 			return result;
 		}

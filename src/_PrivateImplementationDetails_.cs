@@ -90,11 +90,11 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         {
             unsafe
             {
-                ValueTypeNPrivateSealed0 result2;
-                // Copies the native static value into result2, so the local must be at least as
+                ValueTypeNPrivateSealed0 result;
+                // Copies the native static value into result, so the local must be at least as
                 // large as the native field.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_12F3E0576D447EB37B36D82BA0C1C5481B8F0D12FDC70347CE4A076B229D4C86, &result2);
-                return result2;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_12F3E0576D447EB37B36D82BA0C1C5481B8F0D12FDC70347CE4A076B229D4C86, &result);
+                return result;
             }
         }
     }
@@ -105,9 +105,9 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         {
             unsafe
             {
-                ValueTypeNPrivateSealed1 result2;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DD4CCD8F4E5BFC473B6E638AA3B9CEBBD16EE3341DE415B8D010BBDDD485BA28, &result2);
-                return result2;
+                ValueTypeNPrivateSealed1 result;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DD4CCD8F4E5BFC473B6E638AA3B9CEBBD16EE3341DE415B8D010BBDDD485BA28, &result);
+                return result;
             }
         }
     }
@@ -118,9 +118,9 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         {
             unsafe
             {
-                ValueTypeNPrivateSealed2 result2;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_E0D21FC6200880C2170D9145ECDF89F5F5DC60FFD0921F72E4DCFFE26B9E2A8B, &result2);
-                return result2;
+                ValueTypeNPrivateSealed2 result;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_E0D21FC6200880C2170D9145ECDF89F5F5DC60FFD0921F72E4DCFFE26B9E2A8B, &result);
+                return result;
             }
         }
     }
@@ -131,9 +131,9 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         {
             unsafe
             {
-                ValueTypeNPrivateSealed3 result2;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_E9FE70E0D70BFB54E4240459634A8F2AF9D38F04AFFCE1F56148BC06BA802ED7, &result2);
-                return result2;
+                ValueTypeNPrivateSealed3 result;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_E9FE70E0D70BFB54E4240459634A8F2AF9D38F04AFFCE1F56148BC06BA802ED7, &result);
+                return result;
             }
         }
     }

@@ -43,7 +43,7 @@ public class NullMonoBehaviour : FacepunchBehaviour
 	{
 		IntPtr exception = default(IntPtr);
 		void** parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -42,8 +42,7 @@ public abstract class Entity : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__dict, &value);
-			IntPtr intPtr = value;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Transform, IEntity>>(intPtr) : null;
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Transform, IEntity>>(value) : null;
 		}
 		// Assigning null stores a zero pointer into the native field.
 		set
@@ -112,8 +111,7 @@ public abstract class Entity : Il2CppSystem.Object
 		// The exception check must come before the result is read, because the result is not
 		// meaningful when the call threw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr intPtr2 = intPtr;
-		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<IEntity>(intPtr2) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IEntity>(intPtr) : null;
 	}
 
 	[CallerCount(0)]
@@ -152,8 +150,7 @@ public abstract class Entity : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_IEntity_GameObject_0, IntPtr.Zero, (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr intPtr2 = intPtr;
-		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<IEntity>(intPtr2) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IEntity>(intPtr) : null;
 	}
 
 	/// <summary>
