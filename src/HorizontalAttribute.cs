@@ -33,8 +33,8 @@ public class HorizontalAttribute : UnityEngine.PropertyAttribute
         {
             // The field is read at the runtime-reported offset from the object's start as a 32-bit
             // int. The setter writes there directly, with no range check.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
-            return *(int*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
+            return *(int*)fieldAddress;
         }
         set
         {
@@ -48,8 +48,8 @@ public class HorizontalAttribute : UnityEngine.PropertyAttribute
     public unsafe int label {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_label));
-            return *(int*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_label));
+            return *(int*)fieldAddress;
         }
         set
         {

@@ -74,28 +74,28 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
     {
         get
         {
-            nint zero = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Adds the field's native offset to the object address and reads the reference stored
             // in that slot.
-            zero = (IntPtr)((byte*)(void*)zero + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queue));
-            nint num = *(nint*)(void*)zero;
+            pointer = (IntPtr)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queue));
+            nint value = *(nint*)(void*)pointer;
             // A null native field comes back as null, never as a wrapper around address zero.
-            if (num == IntPtr.Zero)
+            if (value == IntPtr.Zero)
             {
                 return null;
             }
 
             // The pool can hand back an existing wrapper for the same native pointer, so reference
             // identity between calls is not guaranteed to be a new object.
-            return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Queue<T>>(num);
+            return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Queue<T>>(value);
         }
 
         set
         {
-            nint zero = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier. A raw pointer write here could let the
             // collector miss the new reference. Assigning null stores a null reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(zero, (nint)((byte*)(void*)zero + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queue)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queue)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -108,21 +108,21 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
     {
         get
         {
-            nint zero = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            zero = (IntPtr)((byte*)(void*)zero + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_containerTest));
-            nint num = *(nint*)(void*)zero;
-            if (num == IntPtr.Zero)
+            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            pointer = (IntPtr)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_containerTest));
+            nint value = *(nint*)(void*)pointer;
+            if (value == IntPtr.Zero)
             {
                 return null;
             }
 
-            return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<T>>(num);
+            return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<T>>(value);
         }
 
         set
         {
-            nint zero = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(zero, (nint)((byte*)(void*)zero + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_containerTest)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_containerTest)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -130,21 +130,21 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
     {
         get
         {
-            nint zero = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            zero = (IntPtr)((byte*)(void*)zero + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stopwatch));
-            nint num = *(nint*)(void*)zero;
-            if (num == IntPtr.Zero)
+            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            pointer = (IntPtr)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stopwatch));
+            nint value = *(nint*)(void*)pointer;
+            if (value == IntPtr.Zero)
             {
                 return null;
             }
 
-            return Il2CppObjectPool.Get<Il2CppSystem.Diagnostics.Stopwatch>(num);
+            return Il2CppObjectPool.Get<Il2CppSystem.Diagnostics.Stopwatch>(value);
         }
 
         set
         {
-            nint zero = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(zero, (nint)((byte*)(void*)zero + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stopwatch)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stopwatch)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -66,10 +66,10 @@ public class SeedRandom : Il2CppSystem.Object
 			// The field offset is asked of the runtime on every access rather than fixed here, so
 			// the read follows the native layout; it is added to the native object address, not a
 			// managed one.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Seed));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Seed));
 			// Reads four bytes straight from native memory; no method is invoked and nothing is
 			// boxed.
-			return *(uint*)(void*)intPtr;
+			return *(uint*)(void*)fieldAddress;
 		}
 		// Writes straight into the native object, so the next native draw uses the new seed;
 		// setting it does not run the native constructor.
@@ -132,12 +132,12 @@ public class SeedRandom : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		// Receives any native exception raised by the call; it stays zero on success.
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sign_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sign_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
 		// Turns a native exception into a managed one before the result is read, since the result
 		// pointer is not usable after a failure.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns value results boxed, so the int is read from the unboxed payload.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -145,10 +145,10 @@ public class SeedRandom : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Same unboxing as Sign, read as a single-precision float.
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -157,10 +157,10 @@ public class SeedRandom : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value2D_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value2D_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed payload is copied out as a Vector2, so the native and managed layouts of that
 		// struct must match.
-		return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }

@@ -15,10 +15,10 @@ public class TextTable : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field is read at the object's base address plus the runtime-reported offset of
 			// "rows". A zero pointer becomes null rather than a wrapper around nothing.
-			IntPtr value = *(IntPtr*)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_rows));
+			IntPtr value = *(IntPtr*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_rows));
 			List<TextTable.Row> result;
 			if (value == (IntPtr)0)
 			{
@@ -32,19 +32,19 @@ public class TextTable : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier because the field holds a reference. A
 			// plain pointer store would bypass the barrier the runtime's collector relies on for
 			// reference writes.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_rows)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_rows)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe List<TextTable.Column> columns
 	{
 		get
 		{
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = *(IntPtr*)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_columns));
+			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr value = *(IntPtr*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_columns));
 			List<TextTable.Column> result;
 			if (value == (IntPtr)0)
 			{
@@ -58,16 +58,16 @@ public class TextTable : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_columns)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_columns)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe StringBuilder builder
 	{
 		get
 		{
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = *(IntPtr*)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_builder));
+			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr value = *(IntPtr*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_builder));
 			StringBuilder result;
 			if (value == (IntPtr)0)
 			{
@@ -81,37 +81,37 @@ public class TextTable : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_builder)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_builder)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe string text
 	{
 		get
 		{
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Each read converts the native string stored in the field to a managed string.
-			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_text)));
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_text)));
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The value is converted to a native string and stored through the write barrier,
 			// replacing the cached text reference.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_text)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_text)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 	public unsafe string jsonText
 	{
 		get
 		{
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_jsonText)));
+			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_jsonText)));
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_jsonText)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_jsonText)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 	public static unsafe Encoding utf8NoBom
@@ -286,8 +286,8 @@ public class TextTable : Il2CppSystem.Object
 	public override unsafe string ToString()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TextTable.NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TextTable.NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(value);
 	}
@@ -333,8 +333,8 @@ public class TextTable : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr_values));
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr value = *(IntPtr*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr_values));
 				Il2CppStringArray result;
 				if (value == (IntPtr)0)
 				{
@@ -348,8 +348,8 @@ public class TextTable : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr_values)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr_values)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		private static readonly IntPtr FieldInfoPtr_values;
@@ -405,17 +405,17 @@ public class TextTable : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The title is read as a native string pointer and converted to a managed string
 				// on every access.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TextTable.Column.NativeFieldInfoPtr_title)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(TextTable.Column.NativeFieldInfoPtr_title)));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed string is converted to a native string before it is stored, and the
 				// store goes through the write barrier because it is a reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TextTable.Column.NativeFieldInfoPtr_title)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(TextTable.Column.NativeFieldInfoPtr_title)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -426,13 +426,13 @@ public class TextTable : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(int*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TextTable.Column.NativeFieldInfoPtr_width));
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				return *(int*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(TextTable.Column.NativeFieldInfoPtr_width));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TextTable.Column.NativeFieldInfoPtr_width)) = value;
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				*(int*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(TextTable.Column.NativeFieldInfoPtr_width)) = value;
 			}
 		}
 

@@ -29,8 +29,7 @@ public class WorldSpaceGrid : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         // No arguments, so a null argument array is passed.
-        IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

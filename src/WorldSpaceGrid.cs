@@ -92,8 +92,8 @@ public class WorldSpaceGrid<T> : Il2CppSystem.Object
             // The offset is in bytes from the start of the native object. Only the array pointer
             // held at this moment is wrapped, so a later Cells assignment does not redirect an
             // already returned wrapper.
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cells));
-            return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)num);
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cells));
+            return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)fieldAddress);
         }
         set
         {
@@ -112,13 +112,13 @@ public class WorldSpaceGrid<T> : Il2CppSystem.Object
             // Value fields are read and written in place with no barrier. Setting CellSize does
             // not update CellSizeHalf, CellSizeInverse or CellArea; each is a separate stored
             // field that the caller keeps consistent.
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSize));
-            return *(float*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSize));
+            return *(float*)fieldAddress;
         }
         set
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSize));
-            *(float*)num = value;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSize));
+            *(float*)fieldAddress = value;
         }
     }
 
@@ -126,13 +126,13 @@ public class WorldSpaceGrid<T> : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSizeHalf));
-            return *(float*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSizeHalf));
+            return *(float*)fieldAddress;
         }
         set
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSizeHalf));
-            *(float*)num = value;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSizeHalf));
+            *(float*)fieldAddress = value;
         }
     }
 
@@ -140,13 +140,13 @@ public class WorldSpaceGrid<T> : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSizeInverse));
-            return *(float*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSizeInverse));
+            return *(float*)fieldAddress;
         }
         set
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSizeInverse));
-            *(float*)num = value;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellSizeInverse));
+            *(float*)fieldAddress = value;
         }
     }
 
@@ -154,13 +154,13 @@ public class WorldSpaceGrid<T> : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellArea));
-            return *(float*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellArea));
+            return *(float*)fieldAddress;
         }
         set
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellArea));
-            *(float*)num = value;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellArea));
+            *(float*)fieldAddress = value;
         }
     }
 
@@ -170,13 +170,13 @@ public class WorldSpaceGrid<T> : Il2CppSystem.Object
         {
             // CellCount and CellCountHalf are also stored independently; writing one leaves the
             // other unchanged.
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellCount));
-            return *(int*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellCount));
+            return *(int*)fieldAddress;
         }
         set
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellCount));
-            *(int*)num = value;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellCount));
+            *(int*)fieldAddress = value;
         }
     }
 
@@ -184,13 +184,13 @@ public class WorldSpaceGrid<T> : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellCountHalf));
-            return *(int*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellCountHalf));
+            return *(int*)fieldAddress;
         }
         set
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellCountHalf));
-            *(int*)num = value;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CellCountHalf));
+            *(int*)fieldAddress = value;
         }
     }
 
@@ -200,11 +200,11 @@ public class WorldSpaceGrid<T> : Il2CppSystem.Object
     {
 		// Throws on a null wrapper before the argument array is built or the native call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* array = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		// One slot for the single parameter; other travels as a raw object pointer.
-		array[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Void_WorldSpaceGrid_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Void_WorldSpaceGrid_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// A native exception is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

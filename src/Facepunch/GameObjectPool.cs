@@ -95,11 +95,11 @@ public class GameObjectPool<T> : ObjectPool<T> where T : Component
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(x) };
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddChildrenToPool_b__2_0_Internal_T_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddChildrenToPool_b__2_0_Internal_T_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is wrapped as an existing native object and is not treated as newly
 			// allocated.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewGcObject: false, unboxPointerTypes: true);
+			return IL2CPP.PointerToValueGeneric<T>(result, returnNewGcObject: false, unboxPointerTypes: true);
 		}
 
 		static __c()
@@ -138,17 +138,17 @@ public class GameObjectPool<T> : ObjectPool<T> where T : Component
 		{
 			// Reads the raw object pointer at the field's offset inside this native instance. A
 			// zero pointer yields null instead of a wrapper around nothing.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_poolRoot));
-			IntPtr value = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_poolRoot));
+			IntPtr value = *(IntPtr*)fieldAddress;
 			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(value) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the garbage collector's write barrier so the native collector
 			// sees the new reference to the root object. A plain pointer write into the field
 			// would bypass it. A null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_poolRoot), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_poolRoot), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -175,12 +175,12 @@ public class GameObjectPool<T> : ObjectPool<T> where T : Component
 		// A null prefab is passed as a zero pointer. This instance itself must be non-null, or the
 		// conversion throws before the call.
 		void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(prefabSource) };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeOrInstantiate_Public_T_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeOrInstantiate_Public_T_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		// Any exception raised inside the native method is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is wrapped as an existing native object rather than registered as a
 		// newly created one.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewGcObject: false, unboxPointerTypes: true);
+		return IL2CPP.PointerToValueGeneric<T>(result, returnNewGcObject: false, unboxPointerTypes: true);
 	}
 
 	[CallerCount(0)]

@@ -85,8 +85,8 @@ public static class StringEx {
         // The string is copied into a native string before the call, and its pointer is the only
         // entry in the argument block. A static target gets IntPtr.Zero as the instance in the
         // next line.
-        var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLower_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        var args = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLower_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) args, ref exception);
         // Any native exception lands in the exception slot and is rethrown here as a managed one. This
         // must run before returnValue is touched, because a failed call leaves nothing valid to
         // unbox.
@@ -101,8 +101,8 @@ public static class StringEx {
     [CachedScanResults(RefRangeStart = 3458641, RefRangeEnd = 3458644, XrefRangeStart = 3458635, XrefRangeEnd = 3458641, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static bool IsNumeric(this string str) {
         IntPtr exception = default;
-        var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNumeric_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        var args = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNumeric_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) (IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -111,8 +111,8 @@ public static class StringEx {
     [CachedScanResults(RefRangeStart = 3458650, RefRangeEnd = 3458679, XrefRangeStart = 3458644, XrefRangeEnd = 3458650, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static bool IsAlphaNumeric(this string str) {
         IntPtr exception = default;
-        var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAlphaNumeric_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        var args = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAlphaNumeric_Public_Static_Boolean_String_0, IntPtr.Zero, (void**) args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) (IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -121,8 +121,8 @@ public static class StringEx {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458751, XrefRangeEnd = 3458755, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static Il2CppSystem.Collections.Generic.IEnumerable<string> SplitToLines(this string input) {
         IntPtr exception = default;
-        var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(input)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitToLines_Public_Static_IEnumerable_1_String_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        var args = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(input)};
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitToLines_Public_Static_IEnumerable_1_String_String_0, IntPtr.Zero, (void**) args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero pointer becomes null instead of a wrapper around nothing. Otherwise the returned
         // sequence is wrapped through the object pool, and its lines are produced lazily by the
@@ -134,8 +134,8 @@ public static class StringEx {
     [CachedScanResults(RefRangeStart = 3458770, RefRangeEnd = 3458813, XrefRangeStart = 3458759, XrefRangeEnd = 3458770, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static uint ManifestHash(this string str) {
         IntPtr exception = default;
-        var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ManifestHash_Public_Static_UInt32_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        var args = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ManifestHash_Public_Static_UInt32_String_0, IntPtr.Zero, (void**) args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The uint comes back boxed like the bool results. Reading it as uint* matches the native
         // return type, and a wider read would take in bytes past the value.
@@ -146,8 +146,8 @@ public static class StringEx {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3458813, XrefRangeEnd = 3458840, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static Il2CppStructArray<byte> Sha256(this string str) {
         IntPtr exception = default;
-        var __this = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sha256_Public_Static_Il2CppStructArray_1_Byte_String_0, IntPtr.Zero, (void**) __this, ref exception);
+        var args = stackalloc IntPtr[1]{IL2CPP.ManagedStringToIl2Cpp(str)};
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sha256_Public_Static_Il2CppStructArray_1_Byte_String_0, IntPtr.Zero, (void**) args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The digest array stays a native array wrapped through the pool, so reading its bytes
         // does not copy it into a managed byte[]. A zero pointer becomes null.
@@ -160,8 +160,8 @@ public static class StringEx {
         IntPtr exception = default;
         // The native array pointer is passed directly, so the caller's Il2CppStructArray must stay
         // alive for the whole call.
-        var __this = stackalloc IntPtr[1]{IL2CPP.Il2CppObjectBaseToPtr(bytes)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HexString_Public_Static_String_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**) __this, ref exception);
+        var args = stackalloc IntPtr[1]{IL2CPP.Il2CppObjectBaseToPtr(bytes)};
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HexString_Public_Static_String_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**) args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(returnValue);
     }
@@ -172,8 +172,8 @@ public static class StringEx {
         IntPtr exception = default;
         // Argument order must match the native parameter order: the string first, then the prefix
         // array. Swapping them would pass a string where the array is expected.
-        var __this = stackalloc IntPtr[2]{IL2CPP.ManagedStringToIl2Cpp(str),IL2CPP.Il2CppObjectBaseToPtr(values)};
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartsWithAny_Public_Static_Boolean_String_Il2CppStringArray_0, IntPtr.Zero, (void**) __this, ref exception);
+        var args = stackalloc IntPtr[2]{IL2CPP.ManagedStringToIl2Cpp(str),IL2CPP.Il2CppObjectBaseToPtr(values)};
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartsWithAny_Public_Static_Boolean_String_Il2CppStringArray_0, IntPtr.Zero, (void**) args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) (IL2CPP.il2cpp_object_unbox(returnValue));
     }

@@ -50,11 +50,11 @@ public unsafe static Vector2 Parse(string p) {
     IntPtr exceptionPtr = IntPtr.Zero;
     // The argument array holds one native string pointer. Stack memory is enough because it is
     // only needed for the duration of the invoke call.
-    IntPtr* intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.ManagedStringToIl2Cpp(p);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.ManagedStringToIl2Cpp(p);
     // The method is static, so a null instance pointer is passed. The struct result comes back
     // boxed.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(Vector2Ex.NativeMethodInfoPtr_Parse_Public_Static_Vector2_String_0, IntPtr.Zero, (void**)intPtr, ref exceptionPtr);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(Vector2Ex.NativeMethodInfoPtr_Parse_Public_Static_Vector2_String_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     // The returned vector is unboxed and copied out by value, so the caller keeps nothing tied to
     // the native box.

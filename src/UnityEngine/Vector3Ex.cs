@@ -129,11 +129,11 @@ public unsafe static Vector3 Parse(string p) {
     IntPtr exceptionPtr = IntPtr.Zero;
     // One argument slot on the stack holds the converted native string for the single string
     // parameter.
-    IntPtr* intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.ManagedStringToIl2Cpp(p);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.ManagedStringToIl2Cpp(p);
     // A null instance is passed because Parse is static. Parse errors surface as a native
     // exception rather than as a special return value.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(Vector3Ex.NativeMethodInfoPtr_Parse_Public_Static_Vector3_String_0, IntPtr.Zero, (void**)intPtr, ref exceptionPtr);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(Vector3Ex.NativeMethodInfoPtr_Parse_Public_Static_Vector3_String_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     // The boxed result is reinterpreted as a Vector3, which relies on the managed and native
     // layouts being the same.

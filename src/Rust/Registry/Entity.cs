@@ -107,11 +107,11 @@ public abstract class Entity : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(t);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_IEntity_Transform_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_IEntity_Transform_0, IntPtr.Zero, (void**)ptr, ref exception);
 		// The exception check must come before the result is read, because the result is not
 		// meaningful when the call threw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IEntity>(intPtr) : null;
+		return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<IEntity>(result) : null;
 	}
 
 	[CallerCount(0)]
@@ -148,9 +148,9 @@ public abstract class Entity : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_IEntity_GameObject_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_IEntity_GameObject_0, IntPtr.Zero, (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IEntity>(intPtr) : null;
+		return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<IEntity>(result) : null;
 	}
 
 	/// <summary>

@@ -30,16 +30,16 @@ public class OnObjectDisable : MonoBehaviour
 		{
 			// Reads the event reference at the runtime-resolved field offset. An unset field
 			// returns null, not an empty event.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityEvent>(intPtr2) : null;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action));
+			IntPtr value = *(IntPtr*)(void*)fieldAddress;
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityEvent>(value) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the collector's write barrier. Setting null clears the native
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
