@@ -45,8 +45,7 @@ public class ArrayIndexIsEnum : PropertyAttribute
 	public unsafe ArrayIndexIsEnum() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ArrayIndexIsEnum>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ArrayIndexIsEnum.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ArrayIndexIsEnum.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

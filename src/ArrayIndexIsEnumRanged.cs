@@ -41,8 +41,7 @@ public class ArrayIndexIsEnumRanged : ArrayIndexIsEnum
 		// Only this class's native constructor is invoked here; the base managed constructor
 		// reached through the pointer constructor just wraps the pointer.
 		IntPtr exception = default(IntPtr);
-		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ArrayIndexIsEnumRanged.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ArrayIndexIsEnumRanged.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -18,7 +18,7 @@ public abstract class AssetPool : Il2CppSystem.Object
 			IntPtr valuePointer;
 			// A static field has no instance address, so its value is copied into a local first. A
 			// zero value gives null.
-			IL2CPP.il2cpp_field_static_get_value(AssetPool.NativeFieldInfoPtr_storage, (void*)(&valuePointer));
+			IL2CPP.il2cpp_field_static_get_value(AssetPool.NativeFieldInfoPtr_storage, &valuePointer);
 			Dictionary<Il2CppSystem.Type, AssetPool.Pool> dictionary;
 			if (valuePointer == IntPtr.Zero)
 			{
@@ -45,10 +45,9 @@ public abstract class AssetPool : Il2CppSystem.Object
 	public unsafe static T Get<T>() where T : UnityEngine.Object, new()
 	{
 		IntPtr exception = default(IntPtr);
-		void** args = null;
 		// This is a static call, so the instance pointer is zero. The method pointer comes from
 		// the per-T store and is built on the first call for each T.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(AssetPool.MethodInfoStoreGeneric_Get_Public_Static_T_0<T>.Pointer, IntPtr.Zero, args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(AssetPool.MethodInfoStoreGeneric_Get_Public_Static_T_0<T>.Pointer, IntPtr.Zero, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 	}
@@ -58,8 +57,7 @@ public abstract class AssetPool : Il2CppSystem.Object
 	public unsafe static AssetPool.Pool GetPool<T>() where T : UnityEngine.Object, new()
 	{
 		IntPtr exception = default(IntPtr);
-		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(AssetPool.MethodInfoStoreGeneric_GetPool_Private_Static_Pool_0<T>.Pointer, IntPtr.Zero, args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(AssetPool.MethodInfoStoreGeneric_GetPool_Private_Static_Pool_0<T>.Pointer, IntPtr.Zero, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		AssetPool.Pool pool;
 		// A zero result from native code is returned as null rather than wrapped.
@@ -216,8 +214,7 @@ public abstract class AssetPool : Il2CppSystem.Object
 			// Checks that this wrapper has a native object before the call is set up.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AssetPool.Pool.MethodInfoStoreGeneric_Pop_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AssetPool.Pool.MethodInfoStoreGeneric_Pop_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 		}
@@ -228,8 +225,7 @@ public abstract class AssetPool : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AssetPool.Pool.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AssetPool.Pool.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -87,7 +87,7 @@ public abstract class GJK : Il2CppSystem.Object
 		get
 		{
 			ProfilerMarker result;
-			IL2CPP.il2cpp_field_static_get_value(GJK.NativeFieldInfoPtr_p_Distance, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(GJK.NativeFieldInfoPtr_p_Distance, &result);
 			return result;
 		}
 	}
@@ -97,7 +97,7 @@ public abstract class GJK : Il2CppSystem.Object
 		get
 		{
 			ProfilerMarker result;
-			IL2CPP.il2cpp_field_static_get_value(GJK.NativeFieldInfoPtr_p_SolveDistance, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(GJK.NativeFieldInfoPtr_p_SolveDistance, &result);
 			return result;
 		}
 	}
@@ -107,7 +107,7 @@ public abstract class GJK : Il2CppSystem.Object
 		get
 		{
 			ProfilerMarker result;
-			IL2CPP.il2cpp_field_static_get_value(GJK.NativeFieldInfoPtr_p_GetSupportingVertex, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(GJK.NativeFieldInfoPtr_p_GetSupportingVertex, &result);
 			return result;
 		}
 	}
@@ -121,7 +121,7 @@ public abstract class GJK : Il2CppSystem.Object
 		get
 		{
 			float result;
-			IL2CPP.il2cpp_field_static_get_value(GJK.NativeFieldInfoPtr_MaxIterations, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(GJK.NativeFieldInfoPtr_MaxIterations, &result);
 			return result;
 		}
 	}

@@ -28,12 +28,12 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
             nint exception = 0;
             // The method is resolved through the object's own vtable, so a native subclass that
             // overrides QueueLength runs its override and not the base version.
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_QueueLength_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_QueueLength_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             // Any native exception raised during the call is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed Int32, and the value is read straight out of the
             // box.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -47,7 +47,7 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
         nint exception = 0;
         // The constructor is invoked directly, not through the vtable, so only this class's own
         // constructor body runs.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -63,7 +63,7 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -77,8 +77,8 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
             nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Adds the field's native offset to the object address and reads the reference stored
             // in that slot.
-            pointer = (IntPtr)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queue));
-            nint value = *(nint*)(void*)pointer;
+            pointer = (IntPtr)((byte*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queue));
+            nint value = *(nint*)pointer;
             // A null native field comes back as null, never as a wrapper around address zero.
             if (value == IntPtr.Zero)
             {
@@ -95,7 +95,7 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
             nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier. A raw pointer write here could let the
             // collector miss the new reference. Assigning null stores a null reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queue)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queue)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -109,8 +109,8 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
         get
         {
             nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            pointer = (IntPtr)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_containerTest));
-            nint value = *(nint*)(void*)pointer;
+            pointer = (IntPtr)((byte*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_containerTest));
+            nint value = *(nint*)pointer;
             if (value == IntPtr.Zero)
             {
                 return null;
@@ -122,7 +122,7 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
         set
         {
             nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_containerTest)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_containerTest)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -131,8 +131,8 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
         get
         {
             nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            pointer = (IntPtr)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stopwatch));
-            nint value = *(nint*)(void*)pointer;
+            pointer = (IntPtr)((byte*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stopwatch));
+            nint value = *(nint*)pointer;
             if (value == IntPtr.Zero)
             {
                 return null;
@@ -144,7 +144,7 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
         set
         {
             nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stopwatch)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stopwatch)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -158,7 +158,7 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
         nint exception = 0;
         // SortQueue is virtual on the native side, so it is dispatched through the object's vtable
         // and native overrides take effect.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SortQueue_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SortQueue_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -172,7 +172,7 @@ public class ObjectWorkQueue<T> : ObjectWorkQueue
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = 0;
         // Info is not virtual, so the base native implementation is always the one invoked.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Info_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Info_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Copies the native string into a managed string. A null native result turns into null.
         return IL2CPP.Il2CppStringToManaged(result);

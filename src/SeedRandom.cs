@@ -66,16 +66,16 @@ public class SeedRandom : Il2CppSystem.Object
 			// The field offset is asked of the runtime on every access rather than fixed here, so
 			// the read follows the native layout; it is added to the native object address, not a
 			// managed one.
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Seed));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Seed));
 			// Reads four bytes straight from native memory; no method is invoked and nothing is
 			// boxed.
-			return *(uint*)(void*)fieldAddress;
+			return *(uint*)fieldAddress;
 		}
 		// Writes straight into the native object, so the next native draw uses the new seed;
 		// setting it does not run the native constructor.
 		set
 		{
-			*(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Seed)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Seed)) = value;
 		}
 	}
 
@@ -129,38 +129,38 @@ public class SeedRandom : Il2CppSystem.Object
 	public unsafe int Sign()
 	{
 		// Throws on a released or null native object before any native call is made.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Receives any native exception raised by the call; it stays zero on success.
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sign_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sign_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		// Turns a native exception into a managed one before the result is read, since the result
 		// pointer is not usable after a failure.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns value results boxed, so the int is read from the unboxed payload.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
 	public unsafe float Value()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Same unboxing as Sign, read as a single-precision float.
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3456875, XrefRangeEnd = 3456877, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Vector2 Value2D()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value2D_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Value2D_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed payload is copied out as a Vector2, so the native and managed layouts of that
 		// struct must match.
-		return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }

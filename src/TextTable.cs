@@ -20,7 +20,7 @@ public class TextTable : Il2CppSystem.Object
 			// "rows". A zero pointer becomes null rather than a wrapper around nothing.
 			IntPtr value = *(IntPtr*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_rows));
 			List<TextTable.Row> result;
-			if (value == (IntPtr)0)
+			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -46,7 +46,7 @@ public class TextTable : Il2CppSystem.Object
 			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = *(IntPtr*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_columns));
 			List<TextTable.Column> result;
-			if (value == (IntPtr)0)
+			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -69,7 +69,7 @@ public class TextTable : Il2CppSystem.Object
 			IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = *(IntPtr*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TextTable.NativeFieldInfoPtr_builder));
 			StringBuilder result;
-			if (value == (IntPtr)0)
+			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -121,9 +121,9 @@ public class TextTable : Il2CppSystem.Object
 			IntPtr value;
 			// Static fields have no per-instance offset, so the value is copied out through the
 			// runtime into a local pointer first.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(TextTable.NativeFieldInfoPtr_utf8NoBom, (void*)(&value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(TextTable.NativeFieldInfoPtr_utf8NoBom, &value);
 			Encoding result;
-			if (value == (IntPtr)0)
+			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -135,7 +135,7 @@ public class TextTable : Il2CppSystem.Object
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(TextTable.NativeFieldInfoPtr_utf8NoBom, (void*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(TextTable.NativeFieldInfoPtr_utf8NoBom, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	private static readonly IntPtr NativeFieldInfoPtr_rows;
@@ -336,7 +336,7 @@ public class TextTable : Il2CppSystem.Object
 				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = *(IntPtr*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr_values));
 				Il2CppStringArray result;
-				if (value == (IntPtr)0)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -47,8 +47,8 @@ public class ObjectPool<T> : Il2CppSystem.Object
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPool<T>.NativeFieldInfoPtr_list));
-            IntPtr valuePtr = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPool<T>.NativeFieldInfoPtr_list));
+            IntPtr valuePtr = *(IntPtr*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<T> result;
             // An unset list field maps to null.
             if (valuePtr == IntPtr.Zero)
@@ -65,7 +65,7 @@ public class ObjectPool<T> : Il2CppSystem.Object
         {
             IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored through the write barrier because the list is a GC-tracked reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ObjectPool<T>.NativeFieldInfoPtr_list)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ObjectPool<T>.NativeFieldInfoPtr_list)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

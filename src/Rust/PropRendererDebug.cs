@@ -24,8 +24,7 @@ public class PropRendererDebug : UnityEngine.MonoBehaviour
         // Throws if this wrapper no longer holds a native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = (void**)IntPtr.Zero.ToPointer();
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // Turns a native exception into a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -37,8 +36,7 @@ public class PropRendererDebug : UnityEngine.MonoBehaviour
     {
         // Runs the native constructor on the object the chained constructor just allocated.
         IntPtr exception = default(IntPtr);
-        void** ptr = (void**)IntPtr.Zero.ToPointer();
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

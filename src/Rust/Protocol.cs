@@ -34,9 +34,8 @@ public abstract class Protocol : Il2CppSystem.Object
         get
         {
             IntPtr exception = default(IntPtr);
-            void** ptr = (void**)IntPtr.Zero.ToPointer();
             // The getter is static, so no instance pointer is passed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_printable_Public_Static_get_String_0, IntPtr.Zero, ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_printable_Public_Static_get_String_0, IntPtr.Zero, null, ref exception);
             // Rethrows a native exception before the result is converted.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Each call builds a new managed string from the native one.

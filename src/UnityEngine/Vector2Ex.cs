@@ -58,7 +58,7 @@ public unsafe static Vector2 Parse(string p) {
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     // The returned vector is unboxed and copied out by value, so the caller keeps nothing tied to
     // the native box.
-    return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(result);
+    return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
 }
 }
 

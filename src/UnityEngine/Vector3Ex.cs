@@ -137,7 +137,7 @@ public unsafe static Vector3 Parse(string p) {
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     // The boxed result is reinterpreted as a Vector3, which relies on the managed and native
     // layouts being the same.
-    return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
+    return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 }
 }
 

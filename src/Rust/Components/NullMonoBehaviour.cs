@@ -42,8 +42,7 @@ public class NullMonoBehaviour : FacepunchBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NullMonoBehaviour>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		void** parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -47,7 +47,7 @@ public abstract class Entity : Il2CppSystem.Object
 		// Assigning null stores a zero pointer into the native field.
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__dict, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__dict, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -91,7 +91,7 @@ public abstract class Entity : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(t);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(entity);
 		// A static method is invoked with a zero instance pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_Transform_IEntity_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_Transform_IEntity_0, IntPtr.Zero, ptr, ref exception);
 		// A native exception is captured in the out pointer and rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -107,7 +107,7 @@ public abstract class Entity : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(t);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_IEntity_Transform_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_IEntity_Transform_0, IntPtr.Zero, ptr, ref exception);
 		// The exception check must come before the result is read, because the result is not
 		// meaningful when the call threw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -121,7 +121,7 @@ public abstract class Entity : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(t);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_Transform_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_Transform_0, IntPtr.Zero, ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -137,7 +137,7 @@ public abstract class Entity : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(entity);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_GameObject_IEntity_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_GameObject_IEntity_0, IntPtr.Zero, ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -148,7 +148,7 @@ public abstract class Entity : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_IEntity_GameObject_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_IEntity_GameObject_0, IntPtr.Zero, ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<IEntity>(result) : null;
 	}
@@ -163,7 +163,7 @@ public abstract class Entity : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_GameObject_0, IntPtr.Zero, ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }
