@@ -334,7 +334,7 @@ public class TextTable : Il2CppSystem.Object
 			get
 			{
 				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value = *(IntPtr*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr_values));
+				IntPtr value = *(IntPtr*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_values));
 				Il2CppStringArray result;
 				if (value == IntPtr.Zero)
 				{
@@ -349,10 +349,10 @@ public class TextTable : Il2CppSystem.Object
 			set
 			{
 				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr_values)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_values)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
-		private static readonly IntPtr FieldInfoPtr_values;
+		private static readonly IntPtr NativeFieldInfoPtr_values;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0;
 
@@ -362,7 +362,7 @@ public class TextTable : Il2CppSystem.Object
 			// already be set when this constructor runs.
 			Il2CppClassPointerStore<TextTable.Row>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TextTable>.NativeClassPtr, "Row");
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextTable.Row>.NativeClassPtr);
-			TextTable.Row.FieldInfoPtr_values = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextTable.Row>.NativeClassPtr, "values");
+			TextTable.Row.NativeFieldInfoPtr_values = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextTable.Row>.NativeClassPtr, "values");
 			TextTable.Row.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextTable.Row>.NativeClassPtr, 100663551);
 		}
 

@@ -84,7 +84,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Returns a copy, so each access copies all 1024 bytes. Read it once and keep the result
     /// rather than calling it in a loop.
     /// </summary>
-    public static ValueTypeNPrivateSealed0 k
+    public static ValueTypeNPrivateSealed0 _12F3E0576D447EB37B36D82BA0C1C5481B8F0D12FDC70347CE4A076B229D4C86
     {
         get
         {

@@ -60,7 +60,7 @@ public class DataTests
             IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, field), p);
         byte[] read = size switch
         {
-            1024 => Bytes(_PrivateImplementationDetails_.k),
+            1024 => Bytes(_PrivateImplementationDetails_._12F3E0576D447EB37B36D82BA0C1C5481B8F0D12FDC70347CE4A076B229D4C86),
             1662 => Bytes(_PrivateImplementationDetails_.DD4CCD8F4E5BFC473B6E638AA3B9CEBBD16EE3341DE415B8D010BBDDD485BA28),
             2048 => Bytes(_PrivateImplementationDetails_.E0D21FC6200880C2170D9145ECDF89F5F5DC60FFD0921F72E4DCFFE26B9E2A8B),
             _ => Bytes(_PrivateImplementationDetails_.E9FE70E0D70BFB54E4240459634A8F2AF9D38F04AFFCE1F56148BC06BA802ED7),
