@@ -53,12 +53,12 @@ public abstract class GJK : Il2CppSystem.Object
 		nint* args = stackalloc nint[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(b);
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(GJK.NativeMethodInfoPtr_DistanceInternal_Private_Static_Single_byref_ReadOnlySpan_1_Vector3_byref_ReadOnlySpan_1_Vector3_0, 0, (void**)args, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(GJK.NativeMethodInfoPtr_DistanceInternal_Private_Static_Single_byref_ReadOnlySpan_1_Vector3_byref_ReadOnlySpan_1_Vector3_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
 		// Must come before unboxing, because a failed call leaves no valid result to read.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// The native float comes back boxed; unboxing gives a pointer to its 4 bytes, which are
 		// copied out here.
-		return *(float*)((void*)IL2CPP.il2cpp_object_unbox(resultPtr));
+		return *(float*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
 
 	/// <summary>
@@ -73,9 +73,9 @@ public abstract class GJK : Il2CppSystem.Object
 		nint* args = stackalloc nint[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(b);
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(GJK.NativeMethodInfoPtr_Distance2Internal_Private_Static_Single_byref_ReadOnlySpan_1_Vector3_byref_ReadOnlySpan_1_Vector3_0, 0, (void**)args, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(GJK.NativeMethodInfoPtr_Distance2Internal_Private_Static_Single_byref_ReadOnlySpan_1_Vector3_byref_ReadOnlySpan_1_Vector3_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-		return *(float*)((void*)IL2CPP.il2cpp_object_unbox(resultPtr));
+		return *(float*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
 
 	/// <summary>
